@@ -43,6 +43,12 @@ internal sealed partial class ITZentevelParadoxReaderEvents_EventProvider : Inte
     this.Finalize();
     System.GC.SuppressFinalize(this);
   }
+  public void Finalize()
+  {
+    if (m_ConnectionPoint == null) return;
+    foreach (ITZentevelParadoxReaderEvents_SinkHelper sink in m_aEventSinkHelpers)
+      m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+  }
 }
 
 
