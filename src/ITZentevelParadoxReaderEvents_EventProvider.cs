@@ -27,7 +27,7 @@ internal sealed partial class ITZentevelParadoxReaderEvents_EventProvider : Inte
   private void Init()
 
   {
-    System.Guid g = new System.Guid(new byte[] {0x24,0xd4,0x6f,0x6a,0x6d,0x4,0xc4,0x46,0x9f,0xe5,0xc6,0x6c,0xb8,0x21,0xe8,0x8});
+    System.Guid g = typeof(ITZentevelParadoxReaderEvents).GUID;
     m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
     m_aEventSinkHelpers = new System.Collections.ArrayList();
   }
